@@ -1,0 +1,9 @@
+namespace CalroVex.ISLCode.ISLRecords
+{
+   public class IslRecordFactory
+   {
+      public IslRecordFactory()
+      {
+      }
+   }
+}
