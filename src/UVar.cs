@@ -1,5 +1,4 @@
 using System;
-using CalroVex.Data;
 using CalroVex.ISLCode.BaseOp;
 
 namespace CalroVex.ISLCode {

@@ -1,15 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using TCC.DatabaseTypes;
-using CalroVex.PrimitiveComponents.Identification;
-using CalroVex.PrimitiveComponents.EnumerationHelpers;
-using CalroVex.CommonComponents.EnumerationModels;
-using CalroVex.CommonComponents.EnumOperations;
 using System.Linq;
 using CalroVex.CommonComponents.General;
-using TCC.Validators;
-using CalroVex.CommonComponents.Databases;
 
 namespace CalroVex.ISLCode.Args
 {

@@ -77,4 +77,110 @@ namespace CalroVex.ISLCode.BaseOp
         int Base { get; set; }
         bool Resolve();
     }
+
+    /// <summary>
+    /// The header and UVars that Op and BinOp share. Trace, break and continuation are bits of
+    /// Flags, laid out in OpHdrBuilder.
+    /// </summary>
+    public class BaseOp : IBaseOp
+    {
+        protected OpId id;
+        protected UVarList uVars;
+        private int regLength;
+
+        public BaseOp()
+        {
+            this.id = OpId.UNINIT;
+            this.RegLength = 1;
+            this.HdrVer = 1;
+        }
+
+        public BaseOp(OpId id) : this()
+        {
+            this.id = id;
+        }
+
+        /// <summary>
+        /// Copies the UVars deeply, so the copy can be edited and the source kept.
+        /// </summary>
+        public BaseOp(BaseOp src)
+        {
+            this.id = src.id;
+            this.SeqNum = src.SeqNum;
+            this.Flags = src.Flags;
+            this.HdrVer = src.HdrVer;
+            this.regLength = src.regLength;
+            this.uVars = new UVarList(src.uVars);
+        }
+
+        public OpId ID
+        {
+            get { return this.id; }
+        }
+
+        public int SeqNum { get; set; }
+
+        public uint Flags { get; set; }
+
+        public uint HdrVer { get; set; }
+
+        /// <summary>
+        /// Number of 8 UVar records; setting it gives the op 8 * RegLength fresh UVars.
+        /// </summary>
+        public int RegLength
+        {
+            get { return this.regLength; }
+            set
+            {
+                this.regLength = value;
+                this.uVars = new UVarList(8 * value);
+            }
+        }
+
+        public UVarList UVars
+        {
+            get { return this.uVars; }
+        }
+
+        public bool IsTrace
+        {
+            get { return this.getFlag(OpHdrBuilder.TraceBit); }
+            set { this.setFlag(OpHdrBuilder.TraceBit, value); }
+        }
+
+        public bool IsBreak
+        {
+            get { return this.getFlag(OpHdrBuilder.BreakBit); }
+            set { this.setFlag(OpHdrBuilder.BreakBit, value); }
+        }
+
+        public bool IsContin
+        {
+            get { return this.getFlag(OpHdrBuilder.ContinBit); }
+        }
+
+        public string HeaderString
+        {
+            get
+            {
+                return string.Format("{0,5} {1,-12}{2}{3}{4}", this.SeqNum, this.ID,
+                    this.IsTrace ? "$" : "", this.IsBreak ? "!" : "", this.IsContin ? "+" : "");
+            }
+        }
+
+        public override string ToString()
+        {
+            return this.HeaderString + " ";
+        }
+
+        private bool getFlag(uint bit)
+        {
+            return (this.Flags & bit) != 0;
+        }
+
+        private void setFlag(uint bit, bool value)
+        {
+            this.Flags = value ? (this.Flags | bit) : (this.Flags & ~bit);
+        }
+    }
 }

@@ -99,7 +99,7 @@ namespace CalroVex.ISLCode.CompOp
                 ushort[] bytes = new ushort[n];
                 int i = 0;
                 foreach (Arg a in this.args)
-                    bytes[i++] = (ushort)((a.ArgType == ArgValueType.Empty) ? 0 : 1 << ((int)a.ArgType - 1));
+                    bytes[i++] = (ushort)((a.ArgType == ArgValueType.None) ? 0 : 1 << ((int)a.ArgType - 1));
                 return bytes;
             }
         }
