@@ -182,9 +182,11 @@ namespace CalroVex.ISLCode.CompOp {
 		}
 
 
-		/// Does any Op have errors?
+		/// Does the file or any Op have errors?
 		public bool HasErrors {
 			get {
+				if (fileError != CodeError.None)
+					return true;
 				foreach (IOp op in this)
 					if (op.HasErrors)
 						return true;
@@ -423,7 +425,7 @@ namespace CalroVex.ISLCode.CompOp {
 			foreach (IOp op in this) {
 				switch (op.ID) {
 					case FOR:
-						if (op.Args[4].IntValue == -1)
+						if (op.Args.Count > 4 && op.Args[4].IntValue == -1)
 							op.LineError = CodeError.UnResFor;
 						break;
 				}

@@ -104,6 +104,7 @@ namespace CalroVex.ISLCode.CompOp
             string s;
             int nContinueLines;
             int opLines = 0;
+            int firstOp = this.Count;
 
             int srcLine = 0;
             while ((s = readCodeLine(r, out nContinueLines)) != null)
@@ -115,15 +116,16 @@ namespace CalroVex.ISLCode.CompOp
                 for (int i = 0; i < nContinueLines; i++)
                     base.Add(new Op(OpId.NOP));
 
-                // Counts physical lines, including the NOP placeholders, so that HandleImport
-                // scans exactly the ops this read added.
+                // Counts physical lines, including the NOP placeholders.
                 opLines += nContinueLines + 1;
 
                 srcLine++;
 
             }
 
-            this.lastReadCount = opLines;
+            // The ops this read added, source references included, so that HandleImport scans
+            // exactly them.
+            this.lastReadCount = this.Count - firstOp;
             this.HandleImport();
             // Base is set after the imports so that setAddr renumbers the imported ops as well.
             this.Base = bAddr;
@@ -238,8 +240,9 @@ namespace CalroVex.ISLCode.CompOp
 
             Args.IArg sarg = new StrArg(s);
 
-            o.Args.Add(arg);
+            // The text goes first: OpBuilder.buildSrcRef packs it from the first argument.
             o.Args.Add(sarg);
+            o.Args.Add(arg);
 
             return o;
         }
