@@ -7,6 +7,7 @@ namespace CalroVex.ISLCode.CompOp {
 
 		/// Create an ISL file group by searching for source files. Does not recurse
 		public ISLFileGroup(string dirName) {
+			this.dirName = dirName;
 			var di = new DirectoryInfo(dirName);
 			loadFiles(di, false);
 		}
@@ -14,6 +15,7 @@ namespace CalroVex.ISLCode.CompOp {
 
 		/// Create an ISL file group by searching for source files.
 		public ISLFileGroup(string dirName, bool bRecurse) {
+			this.dirName = dirName;
 			var di = new DirectoryInfo(dirName);
 			loadFiles(di, bRecurse);
 		}
