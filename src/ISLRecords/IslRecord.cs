@@ -84,8 +84,9 @@ namespace CalroVex.ISLCode.ISLRecords
             }
 
         /// <summary>
-        /// Only call ops and labels have names. A call name uses every UVar after the first, while
-        /// a label name's length comes from UVars[0].
+        /// Only call ops and labels have names. A GOSUB or ABORTVECTOR name uses every UVar after
+        /// the first, a CALL name every UVar after its id, options and four values, while a label
+        /// name's length comes from UVars[0].
         /// </summary>
         private string getName()
            {
@@ -93,9 +94,10 @@ namespace CalroVex.ISLCode.ISLRecords
             switch(id)
                {
             case OpId.GOSUB:
-            case OpId.CALL:
             case OpId.ABORTVECTOR:
                 return Op.UVars.GetString(1, 2 * (op.UVars.Count - 1));
+            case OpId.CALL:
+                return Op.UVars.GetString(6, 2 * (op.UVars.Count - 6));
             case OpId.LABEL:
                 return Op.UVars.GetString(1, op.UVars[0].I);
                 }
