@@ -292,11 +292,6 @@ namespace CalroVex.ISLCode.Args
 			return ArgType == ArgValueType.Guid;
 		}
 
-		public override string ToString()
-		{
-			return Dump();
-		}
-
 		private void parse(string s)
 		{
 			string body = s.Substring(1);
