@@ -58,7 +58,7 @@ namespace CalroVex.ISLCode {
 				case TypeCode.Int32:
 					// all integers can be treated as integers -
 					// 
-					I = (int)o;
+					I = Convert.ToInt32(o);
 					break;
 				case TypeCode.Single:
 					F = (float)o;
@@ -185,6 +185,7 @@ namespace CalroVex.ISLCode {
 					case UVarType.Uint:
 						return string.Format("0x{0}", U.ToString("X"));
 					case UVarType.TypeBits:
+					case UVarType.XTypeBits:
 						return string.Format("<{0}>", U.ToString("X"));
 					case UVarType.Float:
 						return this.F;
@@ -206,6 +207,7 @@ namespace CalroVex.ISLCode {
 						else
 							return "";
 					case UVarType.Raw:
+					case UVarType.Array:
 						return U;
 					case UVarType.Guid:
 						return "Guid";
@@ -336,13 +338,13 @@ namespace CalroVex.ISLCode {
 				int index = 4 * j;
 				// Needs four UVars from iOffset; fewer throw ArgumentOutOfRangeException.
 				UVar uv = uvars[j + iOffset];
-				uv.VarType = UVarType.Guid;
 				UInt32 ui = (UInt32)(0x000000FF & b[index]) |
 					(((UInt32)b[index + 1] << 8) & 0x0000FF00) |
 					(((UInt32)b[index + 2] << 16) & 0x00FF0000) |
 					(((UInt32)b[index + 3] << 24) & 0xFF000000);
-				// Writing U resets the type to Uint, overriding the Guid type set above.
+				// Writing U sets the type to Uint, so the Guid type is set after it.
 				uv.U = ui;
+				uv.VarType = UVarType.Guid;
 			}
 		}
 		public object Clone() {

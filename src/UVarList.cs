@@ -63,18 +63,16 @@ namespace CalroVex.ISLCode {
 		public void SetString(int ind, int maxSize, string str) {
 			if(str != null) {
 				// maxSize counts characters; each UVar holds two, so maxSize 5 needs indexes ind
-				// to ind+2 and checks ind+2 against Count.
-				int lastInd = ind + maxSize / 2;
+				// to ind+2 and checks ind+3 against Count.
+				int lastInd = ind + (maxSize + 1) / 2;
 				if(lastInd > this.Count) 
 					throw new ISLCodeException(ISLExceptionCode.StringLength);
 				// copy available characters
 				int vInd = ind;
-				// Only the characters of str are written; the capacity check does not limit
-				// str.Length, and slots past its end keep their old contents.
-				for(int i = 0; i < str.Length; i += 2) {
-					this[vInd].LoChar = str[i];
-					// For odd lengths the last HiChar is set to 0, which ends the string for
-					// GetString.
+				// At most maxSize characters are written, and the rest of the reserved slots are
+				// zeroed, which ends the string for GetString.
+				for(int i = 0; i < maxSize; i += 2) {
+					this[vInd].LoChar = i < str.Length ? str[i] : (char)0;
 					this[vInd].HiChar = i + 1 < str.Length ? str[i + 1] : (char)0;
 					vInd++;
 				}
@@ -108,7 +106,7 @@ namespace CalroVex.ISLCode {
 			// array size.  The following code assumes a zero base.  One bug - the number
 			// lif characters allocated is even from an odd numbered maxSize, since the
 			// UVars hold two characters apiece.
-			int lastInd = ind + maxSize / 2;
+			int lastInd = ind + (maxSize + 1) / 2;
 			if(lastInd > this.Count)
 				throw new ISLCodeException(ISLExceptionCode.StringLength);
 

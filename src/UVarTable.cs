@@ -79,7 +79,7 @@ namespace CalroVex.ISLCode {
 			Clear();
 			try {
 				int lineNum = 0;
-				var rdr = new StreamReader(fileName);
+				using var rdr = new StreamReader(fileName);
 				string s;
 				while((s = rdr.ReadLine()) != null) {
 					// Line numbers recorded are zero-based, so the first line of the file is
@@ -207,7 +207,7 @@ namespace CalroVex.ISLCode {
 		}
 		private void tweakUVars2(UVarList uu) {
 			//tweak #1 : type of bit-fields of execute-bit opcodes.
-			int end = uu.Count - 2;
+			int end = uu.Count - 1;
 			for(int i = 0; i < end; i++) {
 				if(uu[i].VarType == UVarType.TypeBits) {
 					// Up to four following XTypeBits fields are examined, clamped to the last list
@@ -281,8 +281,8 @@ namespace CalroVex.ISLCode {
 			string[] items = line.Split(Op.WsDelim, StringSplitOptions.RemoveEmptyEntries);
 			// A line with an opcode but no argument items is reported as an error line.
 			if(items.Length > 1) {
-				// parse the opcode identifier
-				BaseOp.OpId opId = (CalroVex.ISLCode.BaseOp.OpId)Enum.Parse(typeof(BaseOp.OpId), items[0]);
+				// parse the opcode identifier; an unknown one makes this an error line
+				if(!Enum.TryParse(items[0], out BaseOp.OpId opId)) return false;
 				// pare each argument...
 				for(int k = 1; k < items.Length; k++) {
 					if(!parseItem(items[k], uvtList))

@@ -73,6 +73,12 @@ namespace CalroVex.ISLCode.Tests
 			Assert.Equal("top", ops[8].UVars.GetString(1));
 
 			Assert.Equal(-1e-3, UVar.FromDbl(ops[9].UVars[2], ops[9].UVars[3]));
+
+			var call = new Op("CALL abcd 1 2 3 4");
+			Assert.True(call.SetCode());
+			Assert.Equal(2, call.RegLength);
+			Assert.Equal((char)0, call.UVars[8].LoChar);
+			Assert.False(new OpList(new[] { "LOADLIBRARY 1 \"" + new string('x', 70) + "\"" }).WriteOps(w));
 		}
 
 		[Fact]

@@ -91,6 +91,23 @@ namespace CalroVex.ISLCode.Tests
 		}
 
 		[Fact]
+		public void NestedImportsResolveFromTheirOwnFolderAndACycleIsAnError()
+		{
+			using var dir = new TempDir();
+			dir.Write(Path.Combine("a", "A.inc"), "IMPORT \"X.inc\"");
+			dir.Write(Path.Combine("a", "X.inc"), "IREG \"x\" %1");
+			dir.Write(Path.Combine("b", "B.inc"), "IMPORT \"Y.inc\"");
+			dir.Write(Path.Combine("b", "Y.inc"), "IREG \"y\" %2");
+			dir.Write("SELF.inc", "IMPORT \"SELF.inc\"");
+
+			var file = new FileOpList(dir.Write("MAIN.ISE", "IMPORT \"a/A.inc\"", "IMPORT \"b/B.inc\"", "ADD %x %y 1"));
+			Assert.False(file.HasErrors);
+
+			var self = new FileOpList(dir.Write("SELF.ISE", "IMPORT \"SELF.inc\""));
+			Assert.Equal(CodeError.FileMiscEx, self.Single(o => o.HasErrors).Args[0].Error);
+		}
+
+		[Fact]
 		public void ReportsEachLineErrorAndWritesTheErrorFile()
 		{
 			using var dir = new TempDir();
@@ -109,6 +126,7 @@ namespace CalroVex.ISLCode.Tests
 				"NEXT",
 				"FOR %1 0 10 1",
 				"IMPORT \"missing.inc\"",
+				"IMPORT",
 				"RETURN");
 			var file = new FileOpList(src);
 			string[] expected = {
@@ -123,6 +141,7 @@ namespace CalroVex.ISLCode.Tests
 				"line 12 : NEXT without FOR",
 				"line 13 : FOR without NEXT",
 				"line 14 : File not found",
+				"line 15 : Argument missing",
 			};
 
 			Assert.True(file.HasErrors);
@@ -162,6 +181,10 @@ namespace CalroVex.ISLCode.Tests
 				new[] { "%", "@3", "!x", "\"open", "1x" }.Select(t => new Arg(t).Error));
 			Assert.Equal(CodeError.NoVariable, new Arg("#NoSuchScalar").Error);
 			Assert.Equal(CodeError.NoVariable, new Arg("{NoSuchName}").Error);
+			Assert.Equal(new[] { CodeError.ParseEx }, new Op((string)null).Errors);
+			var label = new Op(OpId.LABEL);
+			OpFactory.Instance.Labels.AddLabel(label);
+			Assert.Equal(new[] { CodeError.ArgMissing }, label.Errors);
 			Assert.Equal(ArgValueType.Register, new Arg("later").ArgType);
 			Assert.True(new Arg("later").Resolve());
 		}
@@ -175,6 +198,7 @@ namespace CalroVex.ISLCode.Tests
 			Assert.Contains("IMPORT", OpFactory.Keywords());
 			Assert.Equal("DESCRIPTION \"a_b~c\" ", OpFactory.stripComments("DESCRIPTION \"a b\tc\" ; tail"));
 			Assert.Equal("ADD  %1 ", OpFactory.stripComments("ADD /* x */ %1 // tail"));
+			Assert.Equal("ADD %1 ", OpFactory.stripComments("/* say \"hi */ADD %1 // tail"));
 			Assert.Equal("a b\tc", OpFactory.DeVirtString("a_b~c"));
 			Assert.Equal("Undefined label", OpFactory.Instance.CodeErrStr(CodeError.UnDefLabel));
 
@@ -187,6 +211,8 @@ namespace CalroVex.ISLCode.Tests
 			ops.Add("ADD %1 %1");
 			Assert.False(OpFactory.Instance.CheckArgs(ops));
 			Assert.False(OpFactory.Instance.HandleImport(0, new OpList(new[] { "IMPORT \"" + inc + ".none\"" })));
+			Assert.True(OpFactory.Instance.HandleImport(0, new OpList(new[] { "IMPORT" })));
+			Assert.Equal(1, new OpList().Read(0, reader("IMPORT\n")));
 		}
 	}
 }

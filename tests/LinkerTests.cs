@@ -114,6 +114,7 @@ namespace CalroVex.ISLCode.Tests
 			new ISLFileGroup(dir.Path);
 			var dup = new IslLinker(dir.Path);
 			Assert.False(dup.CheckLinker());
+			Assert.False(dup.CheckLinker());
 			Assert.Equal(new[] { CodeError.DupSubName, CodeError.DupSubName }, dup.Errors.Values);
 		}
 
@@ -121,7 +122,8 @@ namespace CalroVex.ISLCode.Tests
 		public void RecordsRoundTripThroughFastSerialization()
 		{
 			using var dir = sources();
-			var records = new IslLinker(dir.Path).Single(l => l.GetProgNames().Count == 1);
+			var linker = new IslLinker(dir.Path);
+			var records = linker.Single(l => l.GetProgNames().Count == 1);
 			IIslRecord sw = records.Single(r => r.ID == OpId.SWITCH);
 			IIslRecord block = records[0];
 			var ms = new MemoryStream();
@@ -140,6 +142,16 @@ namespace CalroVex.ISLCode.Tests
 			Assert.Equal(sw.Op.ToBytes(), readSw.Op.ToBytes());
 			Assert.True(readSw.Op.ChksumStatus);
 			Assert.Equal((OpId.BEGINPROG, block.SegCnt), (readBlock.ID, readBlock.SegCnt));
+			Assert.Equal(ms.Length, ms.Position);
+
+			var prog = (IslBlock)block;
+			prog.RefCnt = 2;
+			ms = new MemoryStream();
+			prog.FastWriteContent(new BinaryWriter(ms), null);
+			ms.Position = 0;
+			var copy = (IslBlock)linker.GetBlockRecord("unused", OpId.BEGINSUB);
+			Assert.True(copy.FastReadContent(new BinaryReader(ms), null, 1, 0, null));
+			Assert.Equal((prog.SeqIndex, 2, prog.IconName, prog.Description), (copy.SeqIndex, copy.RefCnt, copy.IconName, copy.Description));
 			Assert.Equal(ms.Length, ms.Position);
 		}
 

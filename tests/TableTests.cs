@@ -49,6 +49,26 @@ namespace CalroVex.ISLCode.Tests
 		}
 
 		[Fact]
+		public void UVarsKeepTheirTypesAndStringsTheirEnds()
+		{
+			Assert.Equal(5, new UVar((object)(short)5).I);
+			Assert.Equal("X<<5>> A<5>", new UVar(5u) { VarType = UVarType.XTypeBits } + " " + new UVar(5u) { VarType = UVarType.Array });
+
+			var list = new UVarList(4);
+			Guid g = Guid.NewGuid();
+			UVar.LoadGuid(g, list, 0);
+			Assert.Equal(g, UVar.FromGuid(list[0], list[1], list[2], list[3]));
+
+			list = new UVarList(4);
+			list.SetString(0, 3, "abcdefgh");
+			Assert.Equal("abcd", list.GetString(0));
+			Assert.Equal(0u, list[2].U);
+			list.SetString(0, "abcdef");
+			list.SetString(0, "ab");
+			Assert.Equal("ab", list.GetString(0));
+		}
+
+		[Fact]
 		public void StarredTypesRepeatAndOptionBytesTypeTheirValues()
 		{
 			using var dir = new TempDir();
@@ -100,12 +120,14 @@ namespace CalroVex.ISLCode.Tests
 			{
 				new UVarTable();
 				new VarGuid();
-				File.WriteAllText(targ("ISE"), saved["ISE"].Replace("ABS     I", "ABS     F"));
+				File.WriteAllText(targ("ISE"), saved["ISE"].Replace("ABS     I", "ABS     F") + "NOSUCHOP I\n");
 				File.AppendAllText(targ("VarGuid"), "ProcedureExtra,9a8b7c6d-0000-4000-8000-000000000001\n");
 				foreach (string root in roots)
 					File.SetLastWriteTime(targ(root), File.GetLastWriteTime(barg(root)).AddMinutes(1));
 
-				Assert.Equal(UVarType.Float, new UVarTable()[OpId.ABS][0]);
+				var table = new UVarTable();
+				Assert.Equal(UVarType.Float, table[OpId.ABS][0]);
+				Assert.Equal(new[] { saved["ISE"].Count(c => c == '\n') }, table.ErrorLines);
 				Assert.True(new VarGuid().ContainsKey("ProcedureExtra"));
 
 				foreach (string root in roots)

@@ -4073,7 +4073,7 @@ namespace CalroVex.ISLCode.Args
 		Can2a6t = 7345,
 		Can2c4t = 7346,
 		Can423t = 7347,
-		Can425t = 7348,
+		Can424t = 7348,
 		Can443t = 7349,
 		Can444t = 7350,
 		Can257t = 7351,

@@ -89,7 +89,7 @@ namespace CalroVex.ISLCode.Args
 		{
 			Clear();
 
-			var sr = new StreamReader(fileName);
+			using var sr = new StreamReader(fileName);
 			string sLine;
 
 			while ((sLine = sr.ReadLine()) != null)
@@ -100,7 +100,7 @@ namespace CalroVex.ISLCode.Args
 				string[] aString = sLine.Split(delimChar, StringSplitOptions.RemoveEmptyEntries);
 
 				// A duplicate name makes Add throw, and so does a malformed guid string; either
-				// aborts the constructor rather than returning false.
+				// aborts the constructor rather than returning false, and the reader is closed.
 				if (aString.Length == 2)
 					Add(aString[0], new Guid(aString[1]));
 			}

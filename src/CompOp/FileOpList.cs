@@ -200,12 +200,14 @@ namespace CalroVex.ISLCode.CompOp {
 			string binName = Path.ChangeExtension(FileName, BinaryExt);
 			FileStream fs = null;
 			BinaryWriter bw = null;
+			bool ok = true;
 			try {
 				fs = new FileStream(binName, FileMode.Create);
 				bw = new BinaryWriter(fs);
-				WriteOps(bw);
+				ok = WriteOps(bw);
 			}
 			catch (Exception e) {
+				ok = false;
 				Trace.WriteLine(e.Message);
 				fileError = CodeError.FileIOError;
 			}
@@ -213,8 +215,7 @@ namespace CalroVex.ISLCode.CompOp {
 				bw?.Close();
 				fs?.Close();
 			}
-			// This returns true even when writing fails; the failure only shows up in FileError.
-			return true;
+			return ok;
 		}
 
 
@@ -296,8 +297,6 @@ namespace CalroVex.ISLCode.CompOp {
 
 
 
-		private string lastImportFile;
-
 		/// Recursively resolve all included files
 		protected override bool HandleImport() {
 			var filenames = new Dictionary<Op,string>();
@@ -307,14 +306,14 @@ namespace CalroVex.ISLCode.CompOp {
 			// Only the ops added by the latest Read are scanned, so imports already handled are
 			// not added again.
 			for (int i = Count - lastReadCount; i < Count; ++i) {
-				if (this[i].ID == IMPORT) {
+				if (this[i].ID == IMPORT && !this[i].HasErrors) {
 					fileName = this[i].Args[0].StrValue;
 					Trace.Assert(fileName != null);
 					if (Path.IsPathRooted(fileName)) {
 						filenames.Add(this[i], fileName);
 					}
 					else {
-						// Relative paths resolve against the folder of the last imported file, or
+						// Relative paths resolve against the folder of the import being read, or
 						// the source file if nothing has been imported yet.
 						string directoryName = Path.GetDirectoryName(lastImportFile ?? FileName);
 						fileName = Path.GetFullPath(Path.Combine(directoryName, fileName));
@@ -323,9 +322,6 @@ namespace CalroVex.ISLCode.CompOp {
 				}
 			}
 
-			// Only the last IMPORT in this batch becomes the base folder for the next round of
-			// relative imports.
-			lastImportFile = fileName;
 			return addImportDictionary(filenames);
 		}
 
@@ -550,9 +546,8 @@ namespace CalroVex.ISLCode.CompOp {
 						subStack.Push(op.ID);
 					}
 					else if (isEnd(op.ID)) {
-						// An end op with no open block throws here; the catch below stops the rest
-						// of the nesting check without recording an error.
-						var bid = subStack.Pop();
+						// An end op with no open block pairs with NOP, so it is a nesting error.
+						var bid = subStack.Count > 0 ? subStack.Pop() : NOP;
 						var eid = getEndID(bid);
 						if (eid != op.ID)
 							op.LineError = CodeError.NestingError;

@@ -52,7 +52,7 @@ namespace CalroVex.ISLCode.CompOp
         /// <summary>Guid delimiters</summary>
         public static char[] GuidDelim = new char[] { GuidChrStart[0], GuidChrEnd[0] };
 
-        private List<IArg> args;
+        private List<IArg> args = new List<IArg>();
 
         #endregion
         #region Ctor

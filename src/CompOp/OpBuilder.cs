@@ -1015,7 +1015,7 @@ namespace CalroVex.ISLCode.CompOp
 			string str = op.Args[0].StrValue;
             // Four optional arguments follow the name. Their option bytes are packed into slot 1
             // and their values fill slots 2..5.
-            int size = (5 + (str.Length + 1) * 2 / 4); // 1 UInt32 for reg id, 4 UInt32 for optargs, 1 UInt32 for source reference, 1 Char16 for terminating zero, 2 chars per UInt32
+            int size = (6 + (str.Length + 1) * 2 / 4); // 1 UInt32 for reg id, 1 UInt32 for option bytes, 4 UInt32 for optargs, 1 Char16 for terminating zero, 2 chars per UInt32
             op.RegLength = size / 8 + 1; // number of registers needed for this instruction
             op.UVars[0].I = op.Args[0].IntValue;
 

@@ -106,8 +106,9 @@ namespace CalroVex.ISLCode.CompOp
             try
             {
                 // Op names are matched case-insensitively against the OpId enum; anything
-                // unmatched maps to INVALID.
-                return (OpId)Enum.Parse(typeof(OpId), s, true);
+                // unmatched, a number or a comma-joined list of names included, maps to INVALID.
+                OpId id = (OpId)Enum.Parse(typeof(OpId), s, true);
+                return string.Equals(id.ToString(), s, StringComparison.OrdinalIgnoreCase) ? id : OpId.INVALID;
             }
             catch (ArgumentException)
             {
@@ -150,9 +151,9 @@ namespace CalroVex.ISLCode.CompOp
                 }
                 else
                 {
-                    // A quote toggles quoted mode and is also appended to the output, since it
-                    // falls through to the quoted branch when opening.
-                    if (c == '"')
+                    // A quote outside a block comment toggles quoted mode and is also appended to
+                    // the output, since it falls through to the quoted branch when opening.
+                    if (c == '"' && !would_be_star)
                         isInQuote = (isInQuote) ? false : true;
 
                     if (isInQuote)
@@ -307,7 +308,7 @@ namespace CalroVex.ISLCode.CompOp
             // The loop walks a snapshot because AddRange grows the list; imported ops are appended
             // to the end and are not themselves scanned for imports.
             foreach (Op o in ops.ToArray())
-                if (o.ID == OpId.IMPORT)
+                if (o.ID == OpId.IMPORT && !o.HasErrors)
                 {
                     string fileName = o.Args[0].StrValue;
                     StreamReader r = null;

@@ -17,6 +17,17 @@ namespace CalroVex.ISLCode.CompOp
         #region Vars
         protected int lastReadCount;
 
+        /// <summary>
+        /// The import being read, whose folder its own relative imports resolve against.
+        /// </summary>
+        protected string lastImportFile;
+
+        /// <summary>
+        /// The imports being read, outer ones included, so a file that imports itself is not read
+        /// again.
+        /// </summary>
+        private readonly HashSet<string> openImports = new HashSet<string>();
+
         private int baseAddr;
 
         #endregion
@@ -253,7 +264,9 @@ namespace CalroVex.ISLCode.CompOp
             {
                 string fileName = importDictionary[op];
 
-                if (File.Exists(fileName))
+                if (openImports.Contains(fileName))
+                    op.Args[0].Error = CodeError.FileMiscEx;
+                else if (File.Exists(fileName))
                 {
                     StreamReader r = null;
                     try
@@ -261,6 +274,8 @@ namespace CalroVex.ISLCode.CompOp
                         Op o = new Op(string.Format("{0} \"BEGIN IMPORT HERE <{1}>\"", OpId.DESCRIPTION, fileName));
                         this.Add(o);
                         r = new StreamReader(fileName);
+                        lastImportFile = fileName;
+                        openImports.Add(fileName);
                         // Read is called recursively here, so nested imports are expanded; the
                         // base passed in is later overwritten by the outer Read.
                         this.Read(0, r);
@@ -276,6 +291,7 @@ namespace CalroVex.ISLCode.CompOp
                     }
                     finally
                     {
+                        openImports.Remove(fileName);
                         if (r != null)
                             r.Close();
                     }
@@ -293,7 +309,7 @@ namespace CalroVex.ISLCode.CompOp
             // recent Read.
             for (int i = Count - lastReadCount; i < Count; i++)
             {
-                if (this[i].ID == OpId.IMPORT)
+                if (this[i].ID == OpId.IMPORT && !this[i].HasErrors)
                     importDictionary.Add(this[i], this[i].Args[0].StrValue);
             }
 
@@ -352,6 +368,7 @@ namespace CalroVex.ISLCode.CompOp
             catch (Exception e)
             {
                 Trace.WriteLine("writeOps: " + e.Message);
+                return false;
             }
 
             return true;

@@ -151,7 +151,7 @@ namespace CalroVex.ISLCode.ISLRecords
         private string name;
         private IslRecordList parent;
         private string iconName;
-        private readonly int seqIndex;
+        private int seqIndex;
 
         // Version
         private const int version = 1;
@@ -278,13 +278,18 @@ namespace CalroVex.ISLCode.ISLRecords
         public override byte Version => version;
 
         /// <summary>
-        /// Only the base fields are read back. The extra fields written by FastWriteContent are not
-        /// read here.
+        /// Reads the base fields, then the extra fields in the order FastWriteContent writes them.
         /// </summary>
         public bool FastReadContent(BinaryReader r, IFastSerializationLog log, byte thisVersion, int thisByteCount, Object o)
            {
             if(base.FastReadContent(r, log, thisVersion, thisByteCount, o))
+               {
+                seqIndex = r.ReadInt32();
+                RefCnt = r.ReadInt32();
+                IconName = r.ReadString();
+                Description = r.ReadString();
                 return true;
+                }
 
             return false;
             }

@@ -46,9 +46,8 @@ namespace CalroVex.ISLCode.ISLRecords
                {
                 if(hash.Contains(sn))
                    {
-                    // Keys start at 0 on every call, so a second call throws on a duplicate key
-                    // unless the errors have been cleared.
-                    linkErrors.Add(errCounter, BaseOp.CodeError.DupSubName);
+                    // Keys start at 0 on every call, so a second call sets the same keys again.
+                    linkErrors[errCounter] = BaseOp.CodeError.DupSubName;
                     ++errCounter;
                     }
                 else

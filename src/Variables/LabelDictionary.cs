@@ -37,8 +37,10 @@ namespace CalroVex.ISLCode.Variables {
 		/// <returns></returns>
 		public void AddLabel(IOp o) {
 			// A label op needs exactly one argument of Register type; errors are stored on the
-			// first argument, which throws if the op has no arguments at all.
-			if(o.Args.Count != 1)
+			// first argument, or on the line when the op has no arguments at all.
+			if(o.Args.Count == 0)
+				o.LineError = CodeError.ArgMissing;
+			else if(o.Args.Count != 1)
 				o.Args[0].Error = CodeError.ArgMissing;
 			else if(o.Args[0].ArgType != ArgValueType.Register)
 				o.Args[0].Error = CodeError.ArgTypeMiss;
