@@ -6,8 +6,6 @@ using CalroVex.CommonComponents.General.FastSerialization;
 using CalroVex.ISLCode.BaseOp;
 using CalroVex.ISLCode.BinOp;
 
-using ISLRecord = CalroVex.ISLCode.ISLRecords;
-
 namespace CalroVex.ISLCode.ISLRecords
    {
     /// <summary>
@@ -305,7 +303,7 @@ namespace CalroVex.ISLCode.ISLRecords
             w.Write(IconName);
             w.Write(Description);
             }
-        public override short ObjectTypeId => 9473;
+        public override short ObjectTypeId => (short)ISLRecordIDS.islRecord;
 
         #endregion // FastSerializable
         }

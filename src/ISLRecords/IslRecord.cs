@@ -152,7 +152,7 @@ namespace CalroVex.ISLCode.ISLRecords
         /// This is the same type id that IslBlock returns, so the serialized data alone does not
         /// tell the two apart.
         /// </summary>
-        public virtual short ObjectTypeId => 9473;
+        public virtual short ObjectTypeId => (short)ISLRecordIDS.islRecord;
 
         public virtual bool FastRead(BinaryReader reader, IFastSerializationLog log, object o)
            {

@@ -5,8 +5,6 @@ using System.IO;
 using CalroVex.ISLCode.BaseOp;
 using CalroVex.ISLCode.BinOp;
 
-using ISLRecord = CalroVex.ISLCode.ISLRecords;
-
 namespace CalroVex.ISLCode.ISLRecords
 {
    /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using CalroVex.ISLCode.BaseOp;
 using CalroVex.ISLCode.BinOp;
 
-using ISLRecord = CalroVex.ISLCode.ISLRecords;
-
 namespace CalroVex.ISLCode.ISLRecords
    {
     /// <summary>
