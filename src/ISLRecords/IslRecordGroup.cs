@@ -4,6 +4,7 @@ using System.IO;
 
 using CalroVex.ISLCode.BaseOp;
 using CalroVex.ISLCode.BinOp;
+using CalroVex.ISLCode.CompOp;
 
 namespace CalroVex.ISLCode.ISLRecords
 {
@@ -29,8 +30,7 @@ namespace CalroVex.ISLCode.ISLRecords
         /// </summary>
         protected virtual void addFiles(DirectoryInfo di)
            {
-            string patstr = string.Format("*.{0}", "ISI");
-            FileInfo[] fiArr = di.GetFiles(patstr);
+            FileInfo[] fiArr = di.GetFiles($"*.{FileOpList.BinaryExt}");
             foreach(FileInfo fi in fiArr)
                {
                 ISEBinFile ise = new ISEBinFile(fi.FullName);

@@ -20,8 +20,7 @@ namespace CalroVex.ISLCode.ISLRecords
         public IslRecordList(IBinOpList fileOps)
            {
             ops = fileOps;
-            string fn = ops as IISEBinFile != null ? (ops as IISEBinFile).FileName : null;
-            fileName = fn;
+            fileName = (ops as IISEBinFile)?.FileName;
             buildRecords();
             }
         #endregion // Construction
