@@ -25,7 +25,7 @@ namespace CalroVex.ISLCode.BinOp
 
         public BinOp(OpId id) : base(id)
         {
-            this.uVars = new UVarList(8);
+            this.uVars = new UVarList(uVarCount);
             OpHdrBuilder.SetChksum(this);
         }
 
@@ -36,12 +36,12 @@ namespace CalroVex.ISLCode.BinOp
             this.id = (BaseOp.OpId)hdr.OpCode;
             this.Flags = hdr.Flags;
             this.HdrVer = hdr.HdrVer;
-            this.uVars = new UVarList(8);
+            this.uVars = new UVarList(uVarCount);
             this.UVars.Read(0, r);
             this.init();
         }
 
-        public BinOp(BinOp op) : base((BaseOp.BaseOp)op)
+        public BinOp(BinOp op) : base(op)
         {
             this.seqRef = op.seqRef;
             this.ChksumStatus = op.ChksumStatus;
@@ -135,13 +135,13 @@ namespace CalroVex.ISLCode.BinOp
             // current checksum.
             OpHdrBuilder.SetChksum(this);
 
-            uint* iArg1 = (uint*)p;
-            *iArg1 = (uint)this.SeqNum;
-            iArg1[1] = (uint)this.ID;
-            iArg1[2] = this.Flags;
-            iArg1[3] = this.HdrVer;
+            uint* words = (uint*)p;
+            *words = (uint)this.SeqNum;
+            words[1] = (uint)this.ID;
+            words[2] = this.Flags;
+            words[3] = this.HdrVer;
             for (int i = 0; i < uVarCount; i++)
-                iArg1[4 + i] = this.UVars[i].U;
+                words[4 + i] = this.UVars[i].U;
         }
 
         public unsafe void ToBytes(int opOffset, byte[] b)
