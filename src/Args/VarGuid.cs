@@ -15,7 +15,7 @@ namespace CalroVex.ISLCode.Args
 			// versus the binary file. If the  text file is newer than the binary file, then load
 			// from the text file and rewrite the binary file.
 
-			string argFileRootName = Path.Combine(Preferences.GetExePath(), magicFileHdr);
+			string argFileRootName = Path.Combine(Preferences.GetExePath(), rootFileName);
 			string textArgFileName = Path.ChangeExtension(argFileRootName, TextArgExt);
 			string binArgFileName = Path.ChangeExtension(argFileRootName, BinaryArgExt);
 			bool bTextOldBin = false;
