@@ -488,8 +488,7 @@ namespace CalroVex.ISLCode.CompOp {
 
 		/// Is Op the beginning of a block
 		private bool isBegin(OpId id) {
-			var getID = getEndID(id);
-			return getID != NOP;
+			return getEndID(id) != NOP;
 		}
 
 		/// Is Op the end of a block

@@ -381,7 +381,7 @@ namespace CalroVex.ISLCode.CompOp
 		private static bool buildScalarVariableRef(IOp op)
 		{
 			//needs to take a variable ID or a GUID  (variableID is used to lookup a GUID)
-            CalroVex.ISLCode.Variables.IVarDefScalar scalar = null;
+            IVarDefScalar scalar = null;
             // An id lookup is cast with "as", so a variable that is not a scalar yields null here.
             if (op.Args[0].ArgType == ArgValueType.Variable)
                 scalar = OpFactory.Instance.Variables.GetFromID(op.Args[0].IntValue) as IVarDefScalar;
@@ -398,7 +398,7 @@ namespace CalroVex.ISLCode.CompOp
 				op.UVars[0].I = scalar.RegID;  // var ID
 				// The GUID is wrapped in a temporary Arg only so that its SetGuid can spread it
 				// over four slots.
-				CalroVex.ISLCode.Args.Arg temp = new Arg(scalar.ScalarID);
+				Arg temp = new Arg(scalar.ScalarID);
 				temp.SetGuid(op.UVars[1], op.UVars[2], op.UVars[3], op.UVars[4]);  // scalar GUID
 				op.UVars.SetString(5, str);
 				return true;
@@ -884,16 +884,14 @@ namespace CalroVex.ISLCode.CompOp
 
             op.UVars[0].I = (op.Args[0].ArgType == ArgValueType.Variable ? -op.Args[0].IntValue : op.Args[0].IntValue);
 
-            int tmpint1 = op.Args[1].IntValue;
-
             // Argument 1 has three encodings: a Variable is negated, an IntTable passes its table
             // id, and anything else passes its int value.
             if (op.Args[1].ArgType == ArgValueType.Variable)
-                op.UVars[1].I = -tmpint1;
+                op.UVars[1].I = -op.Args[1].IntValue;
             else if (op.Args[1].ArgType == ArgValueType.IntTable)
                 op.UVars[1].I = op.Args[1].TblValue;
             else
-                op.UVars[1].I = tmpint1;
+                op.UVars[1].I = op.Args[1].IntValue;
 
             op.UVars[2].I = (op.Args[2].ArgType == ArgValueType.Variable ? -op.Args[2].IntValue : op.Args[2].IntValue);
             op.UVars[3].I = (op.Args[3].ArgType == ArgValueType.Variable ? -op.Args[3].IntValue : op.Args[3].IntValue);
