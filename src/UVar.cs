@@ -291,8 +291,7 @@ namespace CalroVex.ISLCode {
 			ulong uSecs = uHi.U;
 			// uLo supplies the high 32 bits and uHi the low 32 bits of the double's bit pattern.
 			ulong all = (uTcks << 32) | uSecs;
-			double d = *((double*)(&all));
-			return d;
+			return *((double*)(&all));
 		}
 		public static Guid FromGuid(UVar u1, UVar u2, UVar u3, UVar u4) {
 			if(u1.VarType == UVarType.Guid &&
@@ -321,8 +320,7 @@ namespace CalroVex.ISLCode {
 				bb[index + 2] = (byte)((b & 0x00FF0000) >> 16);
 				bb[index + 3] = (byte)((b & 0xFF000000) >> 24);
 			}
-			Guid g = new Guid(bb);
-			return g;
+			return new Guid(bb);
 		}
 		/// <summary>
 		/// Given a Guid build from four UVars starting at index,
@@ -348,8 +346,7 @@ namespace CalroVex.ISLCode {
 			}
 		}
 		public object Clone() {
-			var u_ = new UVar(this);
-			return u_;
+			return new UVar(this);
 		}
 		/// <summary>
 		/// Returns information about the data type and value of the Universal Variable

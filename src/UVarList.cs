@@ -203,8 +203,7 @@ namespace CalroVex.ISLCode {
 			return sb.ToString();
 		}
 		public object Clone() {
-			var ul = new UVarList(this);
-			return ul;
+			return new UVarList(this);
 		}
 	}
 }
